@@ -1475,7 +1475,16 @@ namespace MHP
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
+                EventHandler EventHandler = this.btnConnect_Click;
+                if (_ConnectToolStripMenuItem != null)
+                {
+                    _ConnectToolStripMenuItem.Click -= EventHandler;
+                }
                 _ConnectToolStripMenuItem = value;
+                if (_ConnectToolStripMenuItem != null)
+                {
+                    _ConnectToolStripMenuItem.Click += EventHandler;
+                }
             }
         }
         private System.Windows.Forms.ToolStripMenuItem _ConnectToolStripMenuItem;

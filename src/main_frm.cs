@@ -355,16 +355,16 @@ namespace MHP
                         bFill = fillbuffer((byte)pin7c, (byte)fs, (byte)startaxis, (byte)startsteps);
                         HidDevice.Write(BufferOut);
                         emptybuffer();
+                        // The tracked position is kept in the profile, not read from the hub. Going in
+                        // subtracts the steps by default and adds them when swapped. For example, 3000
+                        // with 5 steps gives 2995.
+                        int newpos = GetLastPos();
+                        if (chkSwap.Checked == true)
+                            newpos = (newpos + requestedsteps);
+                        else
+                            newpos = (newpos - requestedsteps);
+                        UpdateRegPos(newpos);
                     }
-                    // The tracked position is kept in the profile, not read from the hub. Going in
-                    // subtracts the steps by default and adds them when swapped. For example, 3000
-                    // with 5 steps gives 2995.
-                    int newpos = GetLastPos();
-                    if (chkSwap.Checked == true)
-                        newpos = (newpos + requestedsteps);
-                    else
-                        newpos = (newpos - requestedsteps);
-                    UpdateRegPos(newpos);
                 }
             }
 
@@ -438,15 +438,15 @@ namespace MHP
                         bFill = fillbuffer((byte)pin7c, (byte)fs, (byte)startaxis, (byte)startsteps);
                         HidDevice.Write(BufferOut);
                         emptybuffer();
+                        // Going out adds the steps by default and subtracts them when swapped, the
+                        // mirror image of Focus_In.
+                        int newpos = GetLastPos();
+                        if (chkSwap.Checked == true)
+                            newpos = (newpos - requestedsteps);
+                        else
+                            newpos = (newpos + requestedsteps);
+                        UpdateRegPos(newpos);
                     }
-                    // Going out adds the steps by default and subtracts them when swapped, the
-                    // mirror image of Focus_In.
-                    int newpos = GetLastPos();
-                    if (chkSwap.Checked == true)
-                        newpos = (newpos - requestedsteps);
-                    else
-                        newpos = (newpos + requestedsteps);
-                    UpdateRegPos(newpos);
                 }
             }
 
@@ -1049,7 +1049,6 @@ namespace MHP
             // 188.
             var steps = -1 * (oldpos - newpos);
             i = Math.Abs(steps);
-            RegistryKey mRegistryKey;
             int speedc = default;
 
             // the step motor control requires two single byte values to produce a 16 bit bit value 
@@ -1111,11 +1110,7 @@ namespace MHP
             HidDevice.Write(BufferOut);
             emptybuffer();
 
-            // This writes LastPos under a fixed HKCU path opened directly, not through the Profile
-            // helper that GetLastPos reads. OpenSubKey returns null if that key does not exist.
-            mRegistryKey = Registry.CurrentUser.OpenSubKey("Software\\CynoTix\\MountHubPro", true);
-            mRegistryKey.SetValue("LastPos", newpos);
-            mRegistryKey.Close();
+            UpdateRegPos(newpos);
             txtCurrent.Text = Conversions.ToString(newpos);
         }
 
