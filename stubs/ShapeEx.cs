@@ -1,7 +1,7 @@
 // Stand-in for the WindowsExtendedControls control library, which no registry serves: the
 // ShapeEx control that main_frm uses as its outlet LEDs, with the option types its Designer
 // sets. It paints its Shape filled with FillColor and outlined in BorderOptions' width and
-// colour; the other options are taken and kept, not drawn.
+// colour; the other options are taken and kept as they are set, not drawn.
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
@@ -19,80 +19,30 @@ namespace WindowsExtendedControls
         {
             Width = width;
             Color = color;
-            Gradient = gradient;
-            DashStyle = dashStyle;
-            Style3D = style3D;
-            GradientColor1 = gradientColor1;
-            GradientColor2 = gradientColor2;
-            GradientMode = gradientMode;
         }
 
         public int Width { get; }
         public Color Color { get; }
-        public bool Gradient { get; }
-        public DashStyle DashStyle { get; }
-        public Border3DStyle Style3D { get; }
-        public Color GradientColor1 { get; }
-        public Color GradientColor2 { get; }
-        public LinearGradientMode GradientMode { get; }
     }
 
     public class GradiantProperties
     {
-        public GradiantProperties(Color color1, Color color2, LinearGradientMode mode)
-        {
-            Color1 = color1;
-            Color2 = color2;
-            Mode = mode;
-        }
-
-        public Color Color1 { get; }
-        public Color Color2 { get; }
-        public LinearGradientMode Mode { get; }
+        public GradiantProperties(Color color1, Color color2, LinearGradientMode mode) { }
     }
 
     public class HatchProperties
     {
-        public HatchProperties(Color foreColor, Color backColor, HatchStyle style)
-        {
-            ForeColor = foreColor;
-            BackColor = backColor;
-            Style = style;
-        }
-
-        public Color ForeColor { get; }
-        public Color BackColor { get; }
-        public HatchStyle Style { get; }
+        public HatchProperties(Color foreColor, Color backColor, HatchStyle style) { }
     }
 
     public class ShadowProperties
     {
-        public ShadowProperties(Color color, Shadowpositions position, int depth)
-        {
-            Color = color;
-            Position = position;
-            Depth = depth;
-        }
-
-        public Color Color { get; }
-        public Shadowpositions Position { get; }
-        public int Depth { get; }
+        public ShadowProperties(Color color, Shadowpositions position, int depth) { }
     }
 
     public class TextProperties
     {
-        public TextProperties(string text, Font font, Color color, ContentAlignment alignment)
-        {
-            Text = text;
-            Font = font;
-            Color = color;
-            Alignment = alignment;
-        }
-
-        public string Text { get; }
-        public Font Font { get; }
-        public Color Color { get; }
-        public ContentAlignment Alignment { get; }
+        public TextProperties(string text, Font font, Color color, ContentAlignment alignment) { }
     }
 
     public class ShapeEx : Control

@@ -1,27 +1,11 @@
 using System;
-using Microsoft.Win32;
+using System.Drawing;
 using Xunit;
-
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace MHP.Tests
 {
-    public class MainFormTests : IDisposable
+    public class MainFormTests : FormTest
     {
-        private readonly main_frm form;
-
-        public MainFormTests()
-        {
-            Registry.CurrentUser.DeleteSubKeyTree(@"Software\ASCOM\Focuser\" + main_frm.s_csDriverID, false);
-            form = new main_frm();
-            form.Show();
-        }
-
-        public void Dispose()
-        {
-            form.Dispose();
-        }
-
         [Fact]
         public void FirstStartWritesAndLoadsTheDefaults()
         {
@@ -37,6 +21,110 @@ namespace MHP.Tests
             Assert.False(form.r1on.Enabled);
             Assert.False(form.Focus_In.Enabled);
             Assert.False(form.btnGoto.Enabled);
+        }
+
+        [Fact]
+        public void ConnectSendsTheHeaterLevelsAndPressingAgainDisconnects()
+        {
+            form.TrackBar5.Value = 10;
+            form.TrackBar4.Value = 20;
+            form.TrackBar3.Value = 30;
+            form.btnConnect.PerformClick();
+            Assert.Equal("Connected", form.btnConnect.Text);
+            Assert.True(form.r1on.Enabled && form.Focus_In.Enabled && form.btnGoto.Enabled && form.TrackBar3.Enabled);
+            Assert.True(form.Timer1.Enabled);
+            Assert.Equal(new[] { Report(73, 10), Report(74, 20), Report(75, 30) }, Sent());
+
+            form.btnConnect.PerformClick();
+            Assert.Equal("Connect", form.btnConnect.Text);
+            Assert.False(form.r1on.Enabled || form.Focus_In.Enabled || form.btnGoto.Enabled || form.TrackBar3.Enabled);
+            Assert.False(form.Timer1.Enabled);
+            Assert.Empty(Sent());
+        }
+
+        [Fact]
+        public void ConnectWithNoHubShowsTheMessageAndLeavesTheControlsDisabled()
+        {
+            Environment.SetEnvironmentVariable("HID_DEVICES", null);
+            Assert.Equal("No Mount Hub Pro Detected.", Message(form.btnConnect.PerformClick));
+            Assert.Equal("&Connect", form.btnConnect.Text);
+            Assert.False(form.r1on.Enabled);
+            Assert.False(form.Timer1.Enabled);
+        }
+
+        [Fact]
+        public void OptionsConnectConnectsAsTheButtonDoes()
+        {
+            form.ConnectToolStripMenuItem.PerformClick();
+            Assert.Equal("Connected", form.btnConnect.Text);
+            Assert.True(form.r1on.Enabled);
+            Assert.Equal(3, Sent().Length);
+        }
+
+        [Fact]
+        public void SavedValuesLoadInTheNextWindow()
+        {
+            int n = 0;
+            foreach (Action save in new Action[] { form.btnSave.PerformClick, form.SaveValuesToolStripMenuItem.PerformClick })
+            {
+                n++;
+                form.R4_Name.Text = "Camera " + n;
+                form.txtH3Name.Text = "Guider " + n;
+                form.txtP2.Text = "410" + n;
+                form.TrackBar5.Value = 60 + n;
+                form.TrackBar1.Value = 20 + n;
+                form.chkSwap.Checked = n == 1;
+                Assert.Equal("Values have been saved.", Message(save));
+                using (var next = new main_frm())
+                {
+                    next.Show();
+                    Assert.Equal("Camera " + n, next.R4_Name.Text);
+                    Assert.Equal("Guider " + n, next.txtH3Name.Text);
+                    Assert.Equal("410" + n, next.txtP2.Text);
+                    Assert.Equal(60 + n, next.TrackBar5.Value);
+                    Assert.Equal(Convert.ToString(60 + n), next.TextBox10.Text);
+                    Assert.Equal(20 + n, next.TrackBar1.Value);
+                    Assert.Equal(Convert.ToString(80 - n), next.txtFSpeed.Text);
+                    Assert.Equal(n == 1, next.chkSwap.Checked);
+                }
+            }
+        }
+
+        [Fact]
+        public void NightVisionSwapsThePicturesAndTurnsTheButtonsDarkRed()
+        {
+            form.NightVisionToolStripMenuItem.PerformClick();
+            Assert.False(form.pb_dv.Visible);
+            Assert.True(form.pb_nv.Visible);
+            Assert.Equal(Color.DarkRed, form.btnConnect.BackColor);
+            Assert.Equal(Color.DarkRed, form.heater4_100.BackColor);
+            Assert.Equal(Color.DarkRed, form.MenuStrip1.ForeColor);
+
+            form.NightVisionToolStripMenuItem.PerformClick();
+            Assert.True(form.pb_dv.Visible);
+            Assert.False(form.pb_nv.Visible);
+            Assert.Equal(Color.Transparent, form.btnConnect.BackColor);
+            Assert.Equal(Color.Black, form.heater4_100.ForeColor);
+            Assert.Equal(Color.White, form.MenuStrip1.ForeColor);
+        }
+
+        [Fact]
+        public void AboutOpensTheAboutBoxAsADialog()
+        {
+            Assert.IsType<frmAbout>(Dialog(form.AboutToolStripMenuItem.PerformClick));
+        }
+
+        [Fact]
+        public void ExitAndFileExitCloseTheWindow()
+        {
+            form.btnExit.PerformClick();
+            Assert.True(form.IsDisposed);
+            using (var other = new main_frm())
+            {
+                other.Show();
+                other.ExitToolStripMenuItem.PerformClick();
+                Assert.True(other.IsDisposed);
+            }
         }
     }
 }
