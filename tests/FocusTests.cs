@@ -67,13 +67,14 @@ namespace MHP.Tests
         public void ARejectedStepCountShowsTheMessageAndLeavesThePosition()
         {
             form.rdoStep.Checked = true;
-            form.txtSteps.Text = "0";
-            foreach (var button in new[] { form.Focus_In, form.Focus_Out })
-            {
-                Assert.Equal("Please enter a value between 1 and 999 in the Steps input field.", Message(() => Press(button)));
-                Assert.Empty(Sent());
-                Assert.Equal("3000", form.txtCurrent.Text);
-            }
+            foreach (string steps in new[] { "0", "1000" })
+                foreach (var button in new[] { form.Focus_In, form.Focus_Out })
+                {
+                    form.txtSteps.Text = steps;
+                    Assert.Equal("Please enter a value between 1 and 999 in the Steps input field.", Message(() => Press(button)));
+                    Assert.Empty(Sent());
+                    Assert.Equal("3000", form.txtCurrent.Text);
+                }
         }
 
         [Fact]
