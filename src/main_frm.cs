@@ -125,6 +125,8 @@ namespace MHP
         }
         private void Form1_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
         {
+            if (HidDevice != null)
+                HidDevice.Close();
         }
 
         public void OnPlugged(int pHandle)
@@ -173,13 +175,13 @@ namespace MHP
         {
 
             // The button caption doubles as the connection flag. Pressing it while it reads
-            // "Connected" only disables the controls and stops the timer; the device handle is
-            // left as it is.
+            // "Connected" disables the controls, stops the timer and closes the device handle.
             if (Operators.CompareString(btnConnect.Text, "Connected", false) == 0)
             {
                 btnConnect.Text = "Connect";
                 Timer1.Enabled = false;
                 DisableFormFontrols();
+                HidDevice.Close();
                 return;
             }
             // Only the first matching hub is used. If none is found, the handler returns with the
@@ -326,9 +328,8 @@ namespace MHP
                 // move serial steps
                 if (Versioned.IsNumeric(txtSteps.Text) == true)
                 {
-                    // Convert.ToInt16 throws for numeric text outside -32768 to 32767. IsNumeric
-                    // alone does not rule that out.
-                    int requestedsteps = Convert.ToInt16(txtSteps.Text);
+                    // Conversions.ToInteger rounds a decimal count to whole steps.
+                    int requestedsteps = Conversions.ToInteger(txtSteps.Text);
 
                     // check for max steps
                     if (requestedsteps < 1 | requestedsteps > 999)
@@ -410,8 +411,8 @@ namespace MHP
                 if (Versioned.IsNumeric(txtSteps.Text) == true)
                 {
 
-                    // Convert.ToInt16 throws for numeric text outside -32768 to 32767.
-                    int requestedsteps = Convert.ToInt16(txtSteps.Text);
+                    // Conversions.ToInteger rounds a decimal count to whole steps.
+                    int requestedsteps = Conversions.ToInteger(txtSteps.Text);
 
                     // check for max steps
                     if (requestedsteps < 1 | requestedsteps > 999)
@@ -1020,9 +1021,8 @@ namespace MHP
 
             if (Versioned.IsNumeric(txtNewPos.Text) == true)
             {
-               // Convert.ToInt32 throws for numeric text such as decimals or values outside the
-               // int range. Only 0..65535 passes the check below.
-               int newpos = Convert.ToInt32(txtNewPos.Text);
+               // Conversions.ToInteger rounds a decimal position. Only 0..65535 passes the check below.
+               int newpos = Conversions.ToInteger(txtNewPos.Text);
                 if (newpos < 0 | newpos > 65535)
                 {
                     MessageBox.Show("Please enter a numeric value between 0 and 65535", "Mount Hub Pro", MessageBoxButtons.OK);
@@ -1118,7 +1118,7 @@ namespace MHP
         {
             if (Versioned.IsNumeric(txtP1.Text) == true)
             {
-            int newpos = Convert.ToInt32(txtP1.Text);
+            int newpos = Conversions.ToInteger(txtP1.Text);
                 if (newpos < 0 | newpos > 65535)
                 {
                     MessageBox.Show("Please enter a numeric value between 0 and 65535 for Preset 1", "Mount Hub Pro", MessageBoxButtons.OK);
@@ -1139,7 +1139,7 @@ namespace MHP
         {
             if (Versioned.IsNumeric(txtP2.Text) == true)
             {
-              int  newpos = Convert.ToInt32(txtP2.Text);
+              int  newpos = Conversions.ToInteger(txtP2.Text);
                 if (newpos < 0 | newpos > 65535)
                 {
                     MessageBox.Show("Please enter a numeric value between 0 and 65535 for Preset 2", "Mount Hub Pro", MessageBoxButtons.OK);
@@ -1160,7 +1160,7 @@ namespace MHP
         {
             if (Versioned.IsNumeric(txtP3.Text) == true)
             {
-              int  newpos = Convert.ToInt32(txtP3.Text);
+              int  newpos = Conversions.ToInteger(txtP3.Text);
                 if (newpos < 0 | newpos > 65535)
                 {
                     MessageBox.Show("Please enter a numeric value between 0 and 65535 for Preset 3", "Mount Hub Pro", MessageBoxButtons.OK);
@@ -1180,7 +1180,7 @@ namespace MHP
         {
             if (Versioned.IsNumeric(txtP4.Text) == true)
             {
-              int  newpos = Convert.ToInt32(txtP4.Text);
+              int  newpos = Conversions.ToInteger(txtP4.Text);
                 if (newpos < 0 | newpos > 65535)
                 {
                     MessageBox.Show("Please enter a numeric value between 0 and 65535 for Preset 4", "Mount Hub Pro", MessageBoxButtons.OK);

@@ -43,6 +43,11 @@ namespace HIDLibrary
             IsConnected = true;
         }
 
+        public void Close()
+        {
+            IsConnected = false;
+        }
+
         public bool Write(byte[] data)
         {
             Console.WriteLine("HID {0:X4}:{1:X4} write: {2}", vendorId, productId, BitConverter.ToString(data).Replace('-', ' '));

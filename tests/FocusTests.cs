@@ -54,6 +54,30 @@ namespace MHP.Tests
         }
 
         [Fact]
+        public void DecimalStepCountsAndPositionsAreRoundedToWholeSteps()
+        {
+            form.txtNewPos.Text = "3699.6";
+            form.btnGoto.PerformClick();
+            Assert.Equal(new[] { Report(76, Speed, 2, 188) }, Sent());
+            int target = 3700;
+            foreach (var (button, box) in new[] { (form.btnP1, form.txtP1), (form.btnP2, form.txtP2), (form.btnP3, form.txtP3), (form.btnP4, form.txtP4) })
+            {
+                target += 100;
+                box.Text = target + ".4";
+                button.PerformClick();
+                Assert.Equal(new[] { Report(76, Speed, 0, 100) }, Sent());
+            }
+
+            form.rdoStep.Checked = true;
+            form.txtSteps.Text = "4.6";
+            Press(form.Focus_In);
+            Assert.Equal(new[] { Report(78, Speed, 0, 5) }, Sent());
+            Press(form.Focus_Out);
+            Assert.Equal(new[] { Report(76, Speed, 0, 5) }, Sent());
+            Assert.Equal("4100", form.txtCurrent.Text);
+        }
+
+        [Fact]
         public void StepCountsAbove255GoAsHighAndLowByte()
         {
             form.rdoStep.Checked = true;
