@@ -47,7 +47,7 @@ namespace MHP
             // Every handler that writes to HidDevice is disabled here, because HidDevice stays
             // null until Connect succeeds. TrackBar1 and the speed presets that write nothing stay
             // usable.
-            DisableFormFontrols();
+            DisableFormControls();
 
 			// setup registry values for SOrg 
 			Profile Helper = new Profile();
@@ -180,7 +180,7 @@ namespace MHP
             {
                 btnConnect.Text = "Connect";
                 Timer1.Enabled = false;
-                DisableFormFontrols();
+                DisableFormControls();
                 HidDevice.Close();
                 return;
             }
@@ -203,7 +203,7 @@ namespace MHP
             }
             while (!HidDevice.IsConnected);
             btnConnect.Text = "Connected";
-            EnableFormFontrols();
+            EnableFormControls();
 
 
             // load all current default values
@@ -885,7 +885,7 @@ namespace MHP
 
             savevalues();
         }
-        private void EnableFormFontrols()
+        private void EnableFormControls()
         {
 
                 r1on.Enabled = true;
@@ -932,7 +932,7 @@ namespace MHP
 
         }
 
-        private void DisableFormFontrols()
+        private void DisableFormControls()
         {
 
                 r1on.Enabled = false;
