@@ -12,8 +12,8 @@ namespace MHP
     {
 
 
-        private const long VendorID = 0x4D8;
-        private const long ProductID = 0xF539; /// Mount Hub
+        private const int VendorID = 0x4D8;
+        private const int ProductID = 0xF539; /// Mount Hub
 
 
         public const string s_csDriverDescription = "Mount Hub Pro Ultimate Focuser";
@@ -186,7 +186,7 @@ namespace MHP
             }
             // Only the first matching hub is used. If none is found, the handler returns with the
             // controls still disabled.
-            HidDeviceList = HIDLibrary.HidDevices.Enumerate((int)VendorID, (int)ProductID);
+            HidDeviceList = HIDLibrary.HidDevices.Enumerate(VendorID, ProductID);
             if (HidDeviceList.Length == 0)
             {
                  MessageBox.Show("No Mount Hub Pro Detected.", "Mount Hub Pro v1.5", MessageBoxButtons.OK);
@@ -483,34 +483,34 @@ namespace MHP
             // The speed slider runs backwards (RightToLeft), so the shown speed is 100 minus its
             // value. A speed of 0 sets the value to 100.
             TrackBar1.Value = 100;
-            txtFSpeed.Text = Conversions.ToString((int)0);
+            txtFSpeed.Text = Conversions.ToString(0);
         }
 
         private void focus25_Click(System.Object sender, System.EventArgs e)
         {
 
             TrackBar1.Value = 75;
-            txtFSpeed.Text = Conversions.ToString((int)25);
+            txtFSpeed.Text = Conversions.ToString(25);
         }
 
         private void focus50_Click(System.Object sender, System.EventArgs e)
         {
             TrackBar1.Value = 50;
-            txtFSpeed.Text = Conversions.ToString((int)50);
+            txtFSpeed.Text = Conversions.ToString(50);
 
         }
 
         private void focus75_Click(System.Object sender, System.EventArgs e)
         {
             TrackBar1.Value = 25;
-            txtFSpeed.Text = Conversions.ToString((int)75);
+            txtFSpeed.Text = Conversions.ToString(75);
 
         }
 
         private void focus100_Click(System.Object sender, System.EventArgs e)
         {
             TrackBar1.Value = 0;
-            txtFSpeed.Text = Conversions.ToString((int)100);
+            txtFSpeed.Text = Conversions.ToString(100);
         }
 
         private void TrackBar1_Scroll(System.Object sender, System.EventArgs e)
@@ -1249,19 +1249,19 @@ namespace MHP
             // slider's 0..100 range makes the TrackBar assignment throw.
             if (Versioned.IsNumeric(Helper.GetValue(s_csDriverID, "H2", "")))
             {
-                TrackBar3.Value = System.Convert.ToInt32(Conversions.ToInteger(Helper.GetValue(s_csDriverID, "H2", "")));
+                TrackBar3.Value = Conversions.ToInteger(Helper.GetValue(s_csDriverID, "H2", ""));
                 TextBox8.Text = Helper.GetValue(s_csDriverID, "H2", "");
                 txtH2Name.Text = Helper.GetValue(s_csDriverID, "H2Name", "");
             }
             if (Versioned.IsNumeric(Helper.GetValue(s_csDriverID, "H3", "")))
             {
-                TrackBar4.Value = System.Convert.ToInt32(Conversions.ToInteger(Helper.GetValue(s_csDriverID, "H3", "")));
+                TrackBar4.Value = Conversions.ToInteger(Helper.GetValue(s_csDriverID, "H3", ""));
                 TextBox9.Text = Helper.GetValue(s_csDriverID, "H3", "");
                 txtH3Name.Text = Helper.GetValue(s_csDriverID, "H3Name", "");
             }
             if (Versioned.IsNumeric(Helper.GetValue(s_csDriverID, "H4", "")))
             {
-                TrackBar5.Value = System.Convert.ToInt32(Conversions.ToInteger(Helper.GetValue(s_csDriverID, "H4", "")));
+                TrackBar5.Value = Conversions.ToInteger(Helper.GetValue(s_csDriverID, "H4", ""));
                 TextBox10.Text = Helper.GetValue(s_csDriverID, "H4", "");
                 txtH4Name.Text = Helper.GetValue(s_csDriverID, "H4Name", "");
             }
