@@ -145,15 +145,13 @@ namespace MHP
         /// </summary>
         bool fillbuffer(byte b1, byte b2, byte b3, byte b4)
         {
-            bool FillBufferRet = default;
             BufferOut[0] = 0;
             BufferOut[1] = b1;
             BufferOut[2] = b2;
             BufferOut[3] = b3;
             BufferOut[4] = b4;
 
-            FillBufferRet = true;
-            return FillBufferRet;
+            return true;
 
         }
 
@@ -207,13 +205,13 @@ namespace MHP
 
 
             // load all current default values
-            bool bFill = fillbuffer(73, (byte)TrackBar5.Value, 0, 0);
+            fillbuffer(73, (byte)TrackBar5.Value, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
-            bFill = fillbuffer(74, (byte)TrackBar4.Value , 0, 0);
+            fillbuffer(74, (byte)TrackBar4.Value , 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
-            bFill = fillbuffer(75, (byte)TrackBar3.Value , 0, 0);
+            fillbuffer(75, (byte)TrackBar3.Value , 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
             // The timer only starts once a device is open. Disconnecting stops it again.
@@ -225,7 +223,7 @@ namespace MHP
 
             // Each outlet has an off/on code pair: 99/100, 97/98, 95/96 and 93/94. The LED colour
             // is set from the command sent, not from a reply.
-            bool bFill = fillbuffer(99, 0, 0, 0);
+            fillbuffer(99, 0, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
             R1LED.FillColor = Color.Red;
@@ -233,7 +231,7 @@ namespace MHP
 
         private void r1on_Click(System.Object sender, System.EventArgs e)
         {
-            bool bFill = fillbuffer(100, 0, 0, 0);
+            fillbuffer(100, 0, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
             R1LED.FillColor = Color.DarkGreen;
@@ -241,7 +239,7 @@ namespace MHP
 
         private void r2off_Click(System.Object sender, System.EventArgs e)
         {
-            bool bFill = fillbuffer(97, 0, 0, 0);
+            fillbuffer(97, 0, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
             R2LED.FillColor = Color.Red;
@@ -249,7 +247,7 @@ namespace MHP
 
         private void r2on_Click(System.Object sender, System.EventArgs e)
         {
-            bool bFill = fillbuffer(98, 0, 0, 0);
+            fillbuffer(98, 0, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
             R2LED.FillColor = Color.DarkGreen;
@@ -257,7 +255,7 @@ namespace MHP
 
         private void r3off_Click(System.Object sender, System.EventArgs e)
         {
-            bool bFill = fillbuffer(95, 0, 0, 0);
+            fillbuffer(95, 0, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
             R3LED.FillColor = Color.Red;
@@ -265,7 +263,7 @@ namespace MHP
 
         private void r3on_Click(System.Object sender, System.EventArgs e)
         {
-            bool bFill = fillbuffer(96, 0, 0, 0);
+            fillbuffer(96, 0, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
             R3LED.FillColor = Color.DarkGreen;
@@ -273,7 +271,7 @@ namespace MHP
 
         private void r4off_Click(System.Object sender, System.EventArgs e)
         {
-            bool bFill = fillbuffer(93, 0, 0, 0);
+            fillbuffer(93, 0, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
             R4LED.FillColor = Color.Red;
@@ -281,7 +279,7 @@ namespace MHP
 
         private void r4on_Click(System.Object sender, System.EventArgs e)
         {
-            bool bFill = fillbuffer(94, 0, 0, 0);
+            fillbuffer(94, 0, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
             R4LED.FillColor = Color.DarkGreen;
@@ -315,11 +313,10 @@ namespace MHP
             int fs = (int)Math.Round(35 + (TrackBar1.Value * 2.15));
 
             int startaxis = default, startsteps = default;
-            bool bFill = default;
             // continue mode
             if (rdoCont.Checked == true)
             {
-                bFill = fillbuffer((byte)stepsc, (byte)fs, 0, 0);
+                fillbuffer((byte)stepsc, (byte)fs, 0, 0);
                 HidDevice.Write(BufferOut);
                 emptybuffer();
             }
@@ -353,7 +350,7 @@ namespace MHP
                         }
 
                         // send the values
-                        bFill = fillbuffer((byte)pin7c, (byte)fs, (byte)startaxis, (byte)startsteps);
+                        fillbuffer((byte)pin7c, (byte)fs, (byte)startaxis, (byte)startsteps);
                         HidDevice.Write(BufferOut);
                         emptybuffer();
                         // The tracked position is kept in the profile, not read from the hub. Going in
@@ -396,12 +393,11 @@ namespace MHP
             int fs = (int)Math.Round(35 + (TrackBar1.Value * 2.15));
 
             int startaxis = default, startsteps = default;
-            bool bFill = default;
 
             // continue mode
             if (rdoCont.Checked == true)
             {
-                bFill = fillbuffer((byte)stepsc, (byte)fs, 0, 0);
+                fillbuffer((byte)stepsc, (byte)fs, 0, 0);
                 HidDevice.Write(BufferOut);
                 emptybuffer();
             }
@@ -436,7 +432,7 @@ namespace MHP
                         }
 
                         // send the values
-                        bFill = fillbuffer((byte)pin7c, (byte)fs, (byte)startaxis, (byte)startsteps);
+                        fillbuffer((byte)pin7c, (byte)fs, (byte)startaxis, (byte)startsteps);
                         HidDevice.Write(BufferOut);
                         emptybuffer();
                         // Going out adds the steps by default and subtracts them when swapped, the
@@ -462,7 +458,7 @@ namespace MHP
             {
 
                 // Code 79 stops the move started by code 82 or 80 on this button.
-                bool bFill = fillbuffer(79, 0, 0, 0);
+                fillbuffer(79, 0, 0, 0);
                 HidDevice.Write(BufferOut);
                 emptybuffer();
             }
@@ -473,7 +469,7 @@ namespace MHP
             {
 
                 // Code 81 stops the move started from Focus_In.
-                bool bFill = fillbuffer(81, 0, 0, 0);
+                fillbuffer(81, 0, 0, 0);
                 HidDevice.Write(BufferOut);
                 emptybuffer();
             }
@@ -524,7 +520,7 @@ namespace MHP
         {
            // The level is sent on mouse release rather than on every Scroll event, so dragging
            // does not flood the hub. The value 0..100 fits in one byte.
-           bool bFill = fillbuffer(75, (byte)TrackBar3.Value, 0, 0);
+            fillbuffer(75, (byte)TrackBar3.Value, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
         }
@@ -537,7 +533,7 @@ namespace MHP
 
         private void TrackBar4_MouseUp(System.Object sender, System.Windows.Forms.MouseEventArgs e)
         {
-           bool bFill = fillbuffer(74, (byte)TrackBar4.Value, 0, 0);
+            fillbuffer(74, (byte)TrackBar4.Value, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
         }
@@ -549,7 +545,7 @@ namespace MHP
 
         private void TrackBar5_MouseUp(System.Object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            bool bFill = fillbuffer(73, (byte)TrackBar5.Value, 0, 0);
+            fillbuffer(73, (byte)TrackBar5.Value, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
         }
@@ -565,7 +561,7 @@ namespace MHP
             TextBox8.Text = Conversions.ToString(TrackBar3.Value);
             // Each preset button moves the slider, updates the text box and sends the same level
             // with command 75. Heater 2 uses command 74, and heater 4 uses 73.
-            bool bFill = fillbuffer(75, 0, 0, 0);
+            fillbuffer(75, 0, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
         }
@@ -574,7 +570,7 @@ namespace MHP
         {
             TrackBar3.Value=25;
             TextBox8.Text = Conversions.ToString(TrackBar3.Value);
-            bool bFill = fillbuffer(75, 25, 0, 0);
+            fillbuffer(75, 25, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
         }
@@ -583,7 +579,7 @@ namespace MHP
         {
             TrackBar3.Value=50;
             TextBox8.Text = Conversions.ToString(TrackBar3.Value);
-           bool bFill = fillbuffer(75, 50, 0, 0);
+            fillbuffer(75, 50, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
         }
@@ -592,7 +588,7 @@ namespace MHP
         {
             TrackBar3.Value = 75;
             TextBox8.Text = Conversions.ToString(TrackBar3.Value);
-            bool bFill = fillbuffer(75, 75, 0, 0);
+            fillbuffer(75, 75, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
         }
@@ -601,7 +597,7 @@ namespace MHP
         {
             TrackBar3.Value=100;
             TextBox8.Text = Conversions.ToString(TrackBar3.Value);
-            bool bFill = fillbuffer(75, 100, 0, 0);
+            fillbuffer(75, 100, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
         }
@@ -610,7 +606,7 @@ namespace MHP
         {
             TrackBar4.Value = 0;
             TextBox9.Text = Conversions.ToString(TrackBar4.Value);
-            bool bFill = fillbuffer(74, 0, 0, 0);
+            fillbuffer(74, 0, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
         }
@@ -619,7 +615,7 @@ namespace MHP
         {
             TrackBar4.Value = 25;
             TextBox9.Text = Conversions.ToString(TrackBar4.Value);
-            bool bFill = fillbuffer(74, 25, 0, 0);
+            fillbuffer(74, 25, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
         }
@@ -628,7 +624,7 @@ namespace MHP
         {
             TrackBar4.Value = 50;
             TextBox9.Text = Conversions.ToString(TrackBar4.Value);
-            bool bFill = fillbuffer(74, 50, 0, 0);
+            fillbuffer(74, 50, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
         }
@@ -637,7 +633,7 @@ namespace MHP
         {
             TrackBar4.Value = 75;
             TextBox9.Text = Conversions.ToString(TrackBar4.Value);
-            bool bFill = fillbuffer(74, 75, 0, 0);
+            fillbuffer(74, 75, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
         }
@@ -646,7 +642,7 @@ namespace MHP
         {
             TrackBar4.Value = 100;
             TextBox9.Text = Conversions.ToString(TrackBar4.Value);
-            bool bFill = fillbuffer(74, 100, 0, 0);
+            fillbuffer(74, 100, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
         }
@@ -655,7 +651,7 @@ namespace MHP
         {
             TrackBar5.Value = 0;
             TextBox10.Text = Conversions.ToString(TrackBar5.Value);
-            bool bFill = fillbuffer(73, 0, 0, 0);
+            fillbuffer(73, 0, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
         }
@@ -664,7 +660,7 @@ namespace MHP
         {
             TrackBar5.Value = 25;
             TextBox10.Text = Conversions.ToString(TrackBar5.Value);
-            bool bFill = fillbuffer(73, 25, 0, 0);
+            fillbuffer(73, 25, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
         }
@@ -673,7 +669,7 @@ namespace MHP
         {
             TrackBar5.Value = 50;
             TextBox10.Text = Conversions.ToString(TrackBar5.Value);
-            bool bFill = fillbuffer(73, 50, 0, 0);
+            fillbuffer(73, 50, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
         }
@@ -682,7 +678,7 @@ namespace MHP
         {
             TrackBar5.Value = 75;
             TextBox10.Text = Conversions.ToString(TrackBar5.Value);
-            bool bFill = fillbuffer(73, 75, 0, 0);
+            fillbuffer(73, 75, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
         }
@@ -691,7 +687,7 @@ namespace MHP
         {
             TrackBar5.Value = 100;
             TextBox10.Text = Conversions.ToString(TrackBar5.Value);
-            bool bFill = fillbuffer(73, 100, 0, 0);
+            fillbuffer(73, 100, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
         }
@@ -853,14 +849,10 @@ namespace MHP
             Helper.WriteValue(s_csDriverID, "H2Name", txtH2Name.Text, "");
             Helper.WriteValue(s_csDriverID, "H3Name", txtH3Name.Text, "");
             Helper.WriteValue(s_csDriverID, "H4Name", txtH4Name.Text, "");
-            // Hlp is the same Profile instance as Helper, so these writes go to the same driver
-            // entry.
-            Profile Hlp = Helper;
-            Hlp.WriteValue(s_csDriverID, "R1Name", R1_Name.Text, "");
-            Hlp.WriteValue(s_csDriverID, "R2Name", R2_Name.Text, "");
-            Hlp.WriteValue(s_csDriverID, "R3Name", R3_Name.Text, "");
-            Hlp.WriteValue(s_csDriverID, "R4Name", R4_Name.Text, "");
-            Hlp = null;
+            Helper.WriteValue(s_csDriverID, "R1Name", R1_Name.Text, "");
+            Helper.WriteValue(s_csDriverID, "R2Name", R2_Name.Text, "");
+            Helper.WriteValue(s_csDriverID, "R3Name", R3_Name.Text, "");
+            Helper.WriteValue(s_csDriverID, "R4Name", R4_Name.Text, "");
             Helper.WriteValue(s_csDriverID, "FP1", txtP1.Text, "");
             Helper.WriteValue(s_csDriverID, "FP2", txtP2.Text, "");
             Helper.WriteValue(s_csDriverID, "FP3", txtP3.Text, "");
@@ -994,7 +986,7 @@ namespace MHP
         {
 
             // Code 84 switches all four outlets on at once, and code 83 switches them all off.
-            bool bFill = fillbuffer(84, 0, 0, 0);
+            fillbuffer(84, 0, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
             R1LED.FillColor = Color.DarkGreen;
@@ -1005,7 +997,7 @@ namespace MHP
 
         private void btnOff_Click(System.Object sender, System.EventArgs e)
         {
-           bool bFill = fillbuffer(83, 0, 0, 0);
+            fillbuffer(83, 0, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
             R1LED.FillColor = Color.Red;
@@ -1105,7 +1097,7 @@ namespace MHP
             }
 
             // If the speed text is not numeric, speedc stays 0 and is sent as such.
-            bool bFill = fillbuffer((byte)dir, (byte)speedc, (byte)startaxis, (byte)startsteps);
+            fillbuffer((byte)dir, (byte)speedc, (byte)startaxis, (byte)startsteps);
 
             HidDevice.Write(BufferOut);
             emptybuffer();
