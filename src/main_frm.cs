@@ -289,34 +289,29 @@ namespace MHP
         private void Focus_In_MouseDown(System.Object sender, System.Windows.Forms.MouseEventArgs e)
         {
 
-            int pin1c = default, pin7c = default;
-            int speedc = default, stepsc = default;
+            int stepcode = default, contcode = default;
             // The swap option exchanges the codes for the two directions. That makes "in" drive
             // the motor the way "out" does by default, and it flips the sign of the position
             // change below.
             if (chkSwap.Checked == true)
             {
-                pin1c = 78;
-                pin7c = 76;
-                speedc = 80;
-                stepsc = 82;
+                stepcode = 76;
+                contcode = 82;
             }
             else
             {
-                pin1c = 76;
-                pin7c = 78;
-                speedc = 82;
-                stepsc = 80;
+                stepcode = 78;
+                contcode = 80;
             }
 
             // convert 0..100 speed value to min/max 35..240
             int fs = (int)Math.Round(35 + (TrackBar1.Value * 2.15));
 
-            int startaxis = default, startsteps = default;
+            int highbyte = default, lowbyte = default;
             // continue mode
             if (rdoCont.Checked == true)
             {
-                fillbuffer((byte)stepsc, (byte)fs, 0, 0);
+                fillbuffer((byte)contcode, (byte)fs, 0, 0);
                 HidDevice.Write(BufferOut);
                 emptybuffer();
             }
@@ -339,18 +334,18 @@ namespace MHP
                         // Steps = High Byte(h) + Low Byte(i)
                         // requested steps must be converted to high/low bytes for transmission
                         // find byte by dividing requested steps by 256
-                        startaxis = (int)Math.Round(Conversion.Int(requestedsteps / 256.0));
+                        highbyte = (int)Math.Round(Conversion.Int(requestedsteps / 256.0));
                         // find byte by subtracting steps from byte start bit
-                        startsteps = Math.Abs((requestedsteps - (256 * startaxis)));
+                        lowbyte = Math.Abs((requestedsteps - (256 * highbyte)));
                         // handle a value under 256
                         if (requestedsteps < 256)
                         {
-                            startaxis = 0;
-                            startsteps = requestedsteps;
+                            highbyte = 0;
+                            lowbyte = requestedsteps;
                         }
 
                         // send the values
-                        fillbuffer((byte)pin7c, (byte)fs, (byte)startaxis, (byte)startsteps);
+                        fillbuffer((byte)stepcode, (byte)fs, (byte)highbyte, (byte)lowbyte);
                         HidDevice.Write(BufferOut);
                         emptybuffer();
                         // The tracked position is kept in the profile, not read from the hub. Going in
@@ -372,32 +367,27 @@ namespace MHP
         private void Focus_Out_MouseDown(System.Object sender, System.Windows.Forms.MouseEventArgs e)
         {
 
-            int pin1c = default, pin7c = default;
-            int speedc = default, stepsc = default;
+            int stepcode = default, contcode = default;
             if (chkSwap.Checked == true)
             {
-                pin1c = 76;
-                pin7c = 78;
-                speedc = 82;
-                stepsc = 80;
+                stepcode = 78;
+                contcode = 80;
             }
             else
             {
-                pin1c = 78;
-                pin7c = 76;
-                speedc = 80;
-                stepsc = 82;
+                stepcode = 76;
+                contcode = 82;
             }
 
             // convert 0..100 speed value to min/max 35..240
             int fs = (int)Math.Round(35 + (TrackBar1.Value * 2.15));
 
-            int startaxis = default, startsteps = default;
+            int highbyte = default, lowbyte = default;
 
             // continue mode
             if (rdoCont.Checked == true)
             {
-                fillbuffer((byte)stepsc, (byte)fs, 0, 0);
+                fillbuffer((byte)contcode, (byte)fs, 0, 0);
                 HidDevice.Write(BufferOut);
                 emptybuffer();
             }
@@ -421,18 +411,18 @@ namespace MHP
                         // Steps = High Byte(h) + Low Byte(i)
                         // requested steps must be converted to high/low bytes for transmission
                         // find byte by dividing requested steps by 256
-                        startaxis = (int)Math.Round(Conversion.Int(requestedsteps / 256.0));
+                        highbyte = (int)Math.Round(Conversion.Int(requestedsteps / 256.0));
                         // find byte by subtracting steps from byte start bit
-                        startsteps = Math.Abs((requestedsteps - (256 * startaxis)));
+                        lowbyte = Math.Abs((requestedsteps - (256 * highbyte)));
                         // handle a value under 256
                         if (requestedsteps < 256)
                         {
-                            startaxis = 0;
-                            startsteps = requestedsteps;
+                            highbyte = 0;
+                            lowbyte = requestedsteps;
                         }
 
                         // send the values
-                        fillbuffer((byte)pin7c, (byte)fs, (byte)startaxis, (byte)startsteps);
+                        fillbuffer((byte)stepcode, (byte)fs, (byte)highbyte, (byte)lowbyte);
                         HidDevice.Write(BufferOut);
                         emptybuffer();
                         // Going out adds the steps by default and subtracts them when swapped, the
@@ -1047,14 +1037,14 @@ namespace MHP
             // Steps = High Byte(h) + Low Byte(i)
             // requested steps must be converted to high/low bytes for transmission
             // find byte by dividing requested steps by 256
-            int startaxis = (int)Math.Round(Conversion.Int(i / 256.0));
+            int highbyte = (int)Math.Round(Conversion.Int(i / 256.0));
             // find byte by subtracting steps from byte start bit
-            int startsteps = Math.Abs((i - (256 * startaxis)));
+            int lowbyte = Math.Abs((i - (256 * highbyte)));
             // handle a value under 256
             if (i < 256)
             {
-                startaxis = 0;
-                startsteps = i;
+                highbyte = 0;
+                lowbyte = i;
             }
             // With zero steps nothing is sent and the stored position is left unchanged.
             if ((steps == 0))
@@ -1097,7 +1087,7 @@ namespace MHP
             }
 
             // If the speed text is not numeric, speedc stays 0 and is sent as such.
-            fillbuffer((byte)dir, (byte)speedc, (byte)startaxis, (byte)startsteps);
+            fillbuffer((byte)dir, (byte)speedc, (byte)highbyte, (byte)lowbyte);
 
             HidDevice.Write(BufferOut);
             emptybuffer();
