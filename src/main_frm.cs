@@ -550,7 +550,7 @@ namespace MHP
             TrackBar3.Value= 0;
             TextBox8.Text = Conversions.ToString(TrackBar3.Value);
             // Each preset button moves the slider, updates the text box and sends the same level
-            // with command 75. Heater 2 uses command 74, and heater 4 uses 73.
+            // with command 75. The heater3 buttons use command 74, and the heater4 buttons 73.
             fillbuffer(75, 0, 0, 0);
             HidDevice.Write(BufferOut);
             emptybuffer();
